@@ -875,6 +875,158 @@ namespace WINPAC_270_Utility
             return;
         }
 
+        /// <summary>
+        /// Each box below the slot count gets its slot's module name. An 87K module that could
+        /// not be scanned, because COM0 is in use, starts the blinking warning.
+        /// </summary>
+        public void ReadSlot(TextBox[] SlotArray)
+        {
+            for (int i = 0; i < SlotArray.Length && i < Sys.GetSlotCount(); i++)
+            {
+                string strName = new string('\0', 32);
+                if (pac_GetModuleName((byte)i, strName) < 0)
+                {
+                    timer87KnotScan.Enabled = true;
+                    lbl87Knotscan.Visible = true;
+                }
+                SlotArray[i].Text = strName.Substring(0, strName.IndexOf('\0'));
+            }
+        }
+
+        public void ReadNetwork()
+        {
+            if (GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\EnableDHCP") == 1)
+            {
+                radioButtonDHCPEnable.Checked = true;
+            }
+            else
+            {
+                radioButtonDHCPDisable.Checked = true;
+            }
+            textBoxIP.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\IpAddress", 64).Split('\0')[0];
+            textBoxMask.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\Subnetmask", 64).Split('\0')[0];
+            textBoxGate.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\DefaultGateway", 64).Split('\0')[0];
+            textBoxDNS.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\DNS", 64).Split('\0')[0];
+
+            if (GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\EnableDHCP") == 1)
+            {
+                rbnUseDHCP_IP2.Checked = true;
+            }
+            else
+            {
+                rbnDirAssign_IP2.Checked = true;
+            }
+            txtLAN2_IP.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\IpAddress", 64).Split('\0')[0];
+            txtLAN2_Mask.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\Subnetmask", 64).Split('\0')[0];
+            txtLAN2_Gateway.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DefaultGateway", 64).Split('\0')[0];
+            txtLAN2_DNS.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DNS", 64).Split('\0')[0];
+
+            // Checking the box adds the 8135 tab before its panel is filled below.
+            if (GetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\8135") == 1)
+            {
+                chk8135Enable.CheckState = CheckState.Checked;
+            }
+            else
+            {
+                chk8135Enable.CheckState = CheckState.Unchecked;
+            }
+            if (GetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\EnableDHCP") == 1)
+            {
+                rbnUseDHCP_IP.Checked = true;
+            }
+            else
+            {
+                rbnDirAssign_IP.Checked = true;
+            }
+            txt8135_IP.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\IpAddress", 64).Split('\0')[0];
+            txt8135_Mask.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\Subnetmask", 64).Split('\0')[0];
+            txt8135_Gateway.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\DefaultGateway", 64).Split('\0')[0];
+            txt8135_DNS.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\TcpIp\\DNS", 64).Split('\0')[0];
+
+            // The panel shows the modules of slots 0 to 2, the slots it offers.
+            if (cmb8135Slot.Items.Count == 0)
+            {
+                cmb8135Slot.Items.Add("0");
+                cmb8135Slot.Items.Add("1");
+                cmb8135Slot.Items.Add("2");
+            }
+            ReadSlot(new TextBox[] { txt8135S0, txt8135S1, txt8135S2 });
+
+            // BuildReg_Portfor8135series writes SysIntr as 38 plus the slot.
+            if (FindReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\SysIntr"))
+            {
+                lbl8135inSlot.Text = Convert.ToString(GetReg("HKEY_LOCAL_MACHINE\\Comm\\8135\\Parms\\SysIntr") - 38);
+            }
+            else
+            {
+                lbl8135inSlot.Text = "";
+            }
+        }
+
+        public void ReadExe()
+        {
+            TextBox[] textBoxPro = { textBoxPro1, textBoxPro2, textBoxPro3, textBoxPro4, textBoxPro5,
+                                     textBoxPro6, textBoxPro7, textBoxPro8, textBoxPro9, textBoxPro10 };
+            for (int idx = 0; idx < 10; idx++)
+            {
+                textBoxPro[idx].Text = GetReg("HKEY_LOCAL_MACHINE\\init\\Launch" + (81 + idx), 64).Split('\0')[0];
+            }
+        }
+
+        public void ReadKeyProperty()
+        {
+            TextBox[] txtAPPath = { txtF1_APPath, txtF2_APPath, txtF3_APPath, txtF4_APPath, txtF5_APPath, txtF6_APPath };
+            CheckBox[] chkAPPath = { chkF1_APPath, chkF2_APPath, chkF3_APPath, chkF4_APPath, chkF5_APPath, chkF6_APPath };
+            // The backlight box is read first, so an enabled F6 program clears it afterwards.
+            if (GetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIN\\Backlight\\ActiveKeyF6") == 1)
+            {
+                chkF6Backlight.CheckState = CheckState.Checked;
+            }
+            else
+            {
+                chkF6Backlight.CheckState = CheckState.Unchecked;
+            }
+            for (int idx = 0; idx < 6; idx++)
+            {
+                txtAPPath[idx].Text = GetReg("HKEY_LOCAL_MACHINE\\HARDWARE\\DEVICEMAP\\KEYBD\\F" + (idx + 1) + "\\AP Path", 64).Split('\0')[0];
+                if (GetReg("HKEY_LOCAL_MACHINE\\HARDWARE\\DEVICEMAP\\KEYBD\\F" + (idx + 1) + "\\CallAP") == 1)
+                {
+                    chkAPPath[idx].CheckState = CheckState.Checked;
+                }
+                else
+                {
+                    chkAPPath[idx].CheckState = CheckState.Unchecked;
+                }
+            }
+        }
+
+        /// <summary>
+        /// LANNOTRA\BKCP 1 is the WinCon-compatible COM port mode, 0 is WinPAC 8000.
+        /// </summary>
+        public void ReadBKCP()
+        {
+            if (GetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\BKCP") == 1)
+            {
+                radioButtonBKCPOLD.Checked = true;
+            }
+            else
+            {
+                radioButtonBKCPNEW.Checked = true;
+            }
+        }
+
+        private void buttonBKCP_Click(object sender, EventArgs e)
+        {
+            if (radioButtonBKCPOLD.Checked == true)
+            {
+                SetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\BKCP", 1);
+            }
+            else
+            {
+                SetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\BKCP", 0);
+            }
+        }
+
         public unsafe void SRAMConfig()
         {
             UInt32 dwPageSize = 0;

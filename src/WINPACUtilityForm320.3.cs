@@ -487,6 +487,51 @@ namespace WINPAC_270_Utility
             #endregion
         }
 
+        /// <summary>
+        /// Writes the port keys under Drivers\BuiltOut that SlotPort_Setting holds, named as
+        /// btn_ComSaveReg_Click's tree names them, and removes the others.
+        /// </summary>
+        private void BuildReg_Portfor8142series(bool[,] SlotPort_Setting, UInt32 Value)
+        {
+            Key nT = new Key(17);
+            int sp = 0, ch = 1;
+            if (Value == 1)
+            {
+                sp = 6;
+                ch = 6;
+            }
+
+            Microsoft.Win32.RegistryKey _rootKey = Microsoft.Win32.Registry.LocalMachine;
+            Microsoft.Win32.RegistryKey _regDriversKey = _rootKey.CreateSubKey(RegPort_subPath);
+
+            for (int n = 0; n < Sys.GetSlotCount(); n++)
+            {
+                for (int j = 0; j < 4; j++)
+                {
+                    string port_num = "Slot" + n + "P" + (j + 1).ToString();
+                    if (SlotPort_Setting[n, j])
+                    {
+                        Microsoft.Win32.RegistryKey _portKey = _regDriversKey.CreateSubKey(port_num);
+                        _portKey.SetValue("Prefix", nT.Port_Prefix[sp]);
+                        _portKey.SetValue("Index", ch, Microsoft.Win32.RegistryValueKind.DWord);
+                        _portKey.Close();
+                        ch++;
+                        if (ch > 8 && Value == 0)
+                        {
+                            sp++;
+                            ch = 1;
+                        }
+                    }
+                    else
+                    {
+                        _regDriversKey.DeleteSubKeyTree(port_num, false);
+                    }
+                }
+            }
+
+            _regDriversKey.Close();
+        }
+
         #endregion
 
         private void timerPMismatch_Tick(object sender, System.EventArgs e)
@@ -551,8 +596,9 @@ namespace WINPAC_270_Utility
             while (s > 0)
             {
                 // Subkeys are walked from the end, so Slot_Enum fills in reverse order. Only the
-                // first t entries are set and the rest stay null.
-                if (Slot_subkeyNames[s - 1].IndexOf("Slot") != -1)
+                // first t entries are set and the rest stay null. Key names are compared without
+                // case, as the registry does.
+                if (Slot_subkeyNames[s - 1].IndexOf("Slot", StringComparison.OrdinalIgnoreCase) != -1)
                 {
                     Slot_Enum[t] = Slot_subkeyNames[s - 1];
                     t++;
@@ -581,7 +627,7 @@ namespace WINPAC_270_Utility
                         // Any active driver whose Key value contains one of the BuiltOut slot
                         // names marks the port driver as loaded. This method only ever sets the
                         // flag to true.
-                        if (Comvalue.IndexOf(Slot_Enum[a]) != -1)
+                        if (Comvalue.IndexOf(Slot_Enum[a], StringComparison.OrdinalIgnoreCase) != -1)
                         {
                             PortDriverEnable = true;
                         }

@@ -7,7 +7,6 @@ using PACNET;
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 using System.ComponentModel;
-using Microsoft.WindowsCE.Forms;
 
 
 

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using PACNet;
+using PACNET;
 using System.Net.NetworkInformation;
 using System.IO;
 namespace WINPAC_270_Utility

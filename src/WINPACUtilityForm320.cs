@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using Microsoft.WindowsCE.Forms;
 
 using PACNET;
 using Microsoft.Win32;
@@ -56,7 +55,7 @@ namespace WINPAC_270_Utility
         [DllImport("WINPAC_Utility.dll", EntryPoint = "_pac_get_memory_info")]
         public static extern bool GetMemoryInfo(ref uint PageSize, ref uint TotPages, ref uint StoreUsed, ref uint RamUsed, ref uint StorePages);
 
-        [DllImport("WINPAC_Utility.dll", EntryPoint = "_pac_get_module_name")]
+        [DllImport("WINPAC_Utility.dll", EntryPoint = "_pac_get_module_name", CharSet = CharSet.Unicode)]
         public static extern int pac_GetModuleName(byte slot, string strName);
 
         [DllImport("WINPAC_Utility.dll")]
@@ -86,10 +85,10 @@ namespace WINPAC_270_Utility
         /// <summary>
         /// Callers pass null for the byte buffer and rely on the string argument.
         /// </summary>
-        [DllImport("WINPAC_Utility.dll", EntryPoint = "_pac_GetOSBuild_DATE_TIME")]
+        [DllImport("WINPAC_Utility.dll", EntryPoint = "_pac_GetOSBuild_DATE_TIME", CharSet = CharSet.Unicode)]
         public static extern void _GetOSBuild_DATE_TIME(byte[] os_version, string wsos_version);
 
-        [DllImport("WINPAC_Utility.dll", EntryPoint = "_pac_GetEbootBuild_DATE_TIME")]
+        [DllImport("WINPAC_Utility.dll", EntryPoint = "_pac_GetEbootBuild_DATE_TIME", CharSet = CharSet.Unicode)]
         public static extern void _GetEbootBuild_DATE_TIME(byte[] eboot_version, string wseboot_version);
 
         [DllImport("WINPAC_Utility.dll", CharSet = CharSet.Auto)]
@@ -162,6 +161,15 @@ namespace WINPAC_270_Utility
         /// -1 is not a valid list index and stays until an account index is assigned.
         /// </summary>
         private int FTPAccountIdx = -1;
+        /// <summary>
+        /// The page size that SRAMConfig read, for trackBar1_ValueChanged.
+        /// </summary>
+        private uint gPageSize;
+        /// <summary>
+        /// Whether "low power" shows on the last battery timer tick.
+        /// </summary>
+        private bool bShowBattery1;
+        private bool bShowBattery2;
 
         #region Windows Form Designer generated code
 
@@ -726,5 +734,138 @@ namespace WINPAC_270_Utility
             {
             }
         }
+
+        #region Menu
+
+        private void menuSave_Click(object sender, System.EventArgs e)
+        {
+            textBoxLastSaveDate.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
+            SetReg(@"HKEY_LOCAL_MACHINE\LANNOTRA\RegistryUpdate", textBoxLastSaveDate.Text, 64);
+            Registry.LocalMachine.Flush();
+        }
+
+        private void menuSaveAndReboot_Click(object sender, System.EventArgs e)
+        {
+            menuSave_Click(sender, e);
+            ReBoot();
+        }
+
+        private void menuWithoutSave_Click(object sender, System.EventArgs e)
+        {
+            ReBoot();
+        }
+
+        private void menuExit_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// The System Settings options go back to their defaults; each box's own handler writes
+        /// its value when its state changes.
+        /// </summary>
+        private void RestoreDefaultSettings()
+        {
+            checkBoxAutoHide.CheckState = CheckState.Unchecked;
+            checkBoxOnTop.CheckState = CheckState.Unchecked;
+            checkBoxemptydesktop.CheckState = CheckState.Unchecked;
+            cbxAutorunUSB.CheckState = CheckState.Unchecked;
+            cbxAutorunSD.CheckState = CheckState.Unchecked;
+            AutorunCheckStateChanged();
+            checkNSA.CheckState = CheckState.Checked;
+        }
+
+        private void menuReDefaultSetting_Click_1(object sender, System.EventArgs e)
+        {
+            if (MessageBox.Show("Restore the default settings?", "Restore Default Settings", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+            {
+                RestoreDefaultSettings();
+            }
+        }
+
+        private void menuItemIntrDefault_Click(object sender, System.EventArgs e)
+        {
+            if (MessageBox.Show("Reset the system to its default settings and reboot?", "Reset System to Default", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+            {
+                RestoreDefaultSettings();
+                ReBoot();
+            }
+        }
+
+        private void menuItemReleaseNotes_Click(object sender, System.EventArgs e)
+        {
+            MessageBox.Show(System.IO.File.ReadAllText(getCurrDir() + "\\ReleaseNotes.txt"), "Release Notes");
+        }
+
+        private void menuAbout_Click(object sender, System.EventArgs e)
+        {
+            MessageBox.Show(Text, "About");
+        }
+
+        private void menuItem1_Click(object sender, System.EventArgs e)
+        {
+            openFileDialog1.Filter = "reg files (*.reg)|*.reg";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                if (_import_reg(openFileDialog1.FileName))
+                {
+                    MessageBox.Show("Import registry key succeeded.", "Import Registry Key");
+                }
+                else
+                {
+                    MessageBox.Show("Import registry key failed!", "Import Registry Key");
+                }
+            }
+        }
+
+        private void menuItemExReg_Click(object sender, System.EventArgs e)
+        {
+            // 0x80000002 is HKEY_LOCAL_MACHINE; the empty subkey exports all of it.
+            if (_export_reg(unchecked((int)0x80000002), ""))
+            {
+                MessageBox.Show("Export registry key succeeded.", "Export Registry Key");
+            }
+            else
+            {
+                MessageBox.Show("Export registry key failed!", "Export Registry Key");
+            }
+        }
+
+        private void menuItemStoreReg_Click(object sender, System.EventArgs e)
+        {
+            openFileDialog1.Filter = "all files (*.*)|*.*";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                if (_store_reg_to_flash(openFileDialog1.FileName, bDataFlash_Paired))
+                {
+                    MessageBox.Show("Store registry setting succeeded.", "Store All Registry Setting");
+                }
+                else
+                {
+                    MessageBox.Show("Store registry setting failed!", "Store All Registry Setting");
+                }
+            }
+        }
+
+        private void menuItemDumpReg_Click(object sender, System.EventArgs e)
+        {
+            if (_dump_reg_to_file(bDataFlash_Paired))
+            {
+                MessageBox.Show("Dump registry setting succeeded.", "Dump All Registry Setting");
+            }
+            else
+            {
+                MessageBox.Show("Dump registry setting failed!", "Dump All Registry Setting");
+            }
+        }
+
+        private void WINPACUtilityForm_Closing(object sender, CancelEventArgs e)
+        {
+            timerBattery1.Enabled = false;
+            timerPMismatch.Enabled = false;
+            timer87KnotScan.Enabled = false;
+        }
+
+        #endregion
     }
 }
