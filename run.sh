@@ -8,7 +8,9 @@ if [ ! -f "$exe" ] || [ -n "$(find src stubs -newer "$exe" -type f ! -path '*/bi
 fi
 [ -d device ] || cp -a stubs/device device
 export WINPAC_DEVICE="$PWD/device" MONO_REGISTRY_PATH="$PWD/device/registry" MONO_IOMAP=all
-[ -e /System_Disk ] || ln -s "$PWD/device/System_Disk" /System_Disk 2>/dev/null || true
+if [ ! -e /System_Disk ] || [ -L /System_Disk ]; then
+    ln -sfn "$PWD/device/System_Disk" /System_Disk 2>/dev/null || true
+fi
 if [ -z "$DISPLAY" ]; then
     exec xvfb-run -a -s "-screen 0 1024x768x24" mono "$PWD/$exe"
 fi

@@ -921,7 +921,8 @@ namespace WINPAC_270_Utility
             txtLAN2_Gateway.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DefaultGateway", 64).Split('\0')[0];
             txtLAN2_DNS.Text = GetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DNS", 64).Split('\0')[0];
 
-            // Checking the box adds the 8135 tab before its panel is filled below.
+            // Checking the box adds the 8135 tab before its panel is filled below. CheckState is
+            // set, as Mono raises CheckStateChanged only for it.
             if (GetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\8135") == 1)
             {
                 chk8135Enable.CheckState = CheckState.Checked;

@@ -762,7 +762,7 @@ namespace WINPAC_270_Utility
 
         /// <summary>
         /// The System Settings options go back to their defaults; each box's own handler writes
-        /// its value when its state changes.
+        /// its value when its CheckState changes.
         /// </summary>
         private void RestoreDefaultSettings()
         {

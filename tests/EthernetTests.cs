@@ -63,6 +63,7 @@ namespace WINPAC_Utility.Tests
             Get<TabControl>("tabControl_LAN").SelectedTab = Get<TabPage>("tabPage2");
             Assert.True(Get<RadioButton>("rbnUseDHCP_IP2").Checked);
             Assert.True(Get<TextBox>("txtLAN2_IP").ReadOnly);
+            Assert.Equal("0.0.0.0", Get<TextBox>("txtLAN2_IP").Text);
 
             Get<RadioButton>("rbnDirAssign_IP2").Checked = true;
             Type("txtLAN2_IP", "10.2.0.5");

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using WINPAC_270_Utility;
@@ -30,7 +31,7 @@ namespace WINPAC_Utility.Tests
             }
         }
 
-        private static string[] ReadAccounts()
+        private static byte[] ReadBlock()
         {
             byte[] block = new byte[202];
             using (FileStream fs = new FileStream(Path.Combine(DeviceDir, "eeprom.bin"), FileMode.Open))
@@ -38,6 +39,12 @@ namespace WINPAC_Utility.Tests
                 fs.Seek(FtpStart, SeekOrigin.Begin);
                 fs.Read(block, 0, 202);
             }
+            return block;
+        }
+
+        private static string[] ReadAccounts()
+        {
+            byte[] block = ReadBlock();
             byte[] data = new byte[200];
             System.Array.Copy(block, 2, data, 0, 200);
             Assert.Equal(new Crc16().ComputeChecksumBytes(data), new byte[] { block[0], block[1] });
@@ -138,6 +145,8 @@ namespace WINPAC_Utility.Tests
             Assert.Equal(new[] { "admin", "guest" }, Listed());
             Assert.Equal("Login succeeds.The users of FTP have been enabled right now", Answer(() => Click("btnFTPLoginSet"), "OK"));
             Assert.Equal(new[] { "admin", "secret", "guest", "pw", "", "", "", "", "", "" }, ReadAccounts());
+            // CRC-16/ARC of the block, low byte first.
+            Assert.Equal(new byte[] { 0x16, 0xB1 }, ReadBlock().Take(2));
             Assert.Equal("admin\tsecret\nguest\tpw\n", Users);
         }
 

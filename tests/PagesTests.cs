@@ -177,6 +177,7 @@ namespace WINPAC_Utility.Tests
             Assert.Equal(@"\Windows\explorer.exe", Get<TextBox>("txtF1_APPath").Text);
             Assert.True(Get<CheckBox>("chkF1_APPath").Checked);
             Assert.False(Get<CheckBox>("chkF2_APPath").Checked);
+            Assert.False(Get<CheckBox>("chkF6Backlight").Checked);
 
             Type("txtF2_APPath", @"\Micro_SD\Key2.exe");
             Click("chkF2_APPath");
@@ -241,6 +242,9 @@ namespace WINPAC_Utility.Tests
             Get<RadioButton>("radioButtonBKCPOLD").Checked = true;
             Click("buttonBKCP");
             Assert.Equal(1, Reg("LANNOTRA", "BKCP"));
+            Open("tabSaveReg");
+            Open("tabPageBKCP");
+            Assert.True(Get<RadioButton>("radioButtonBKCPOLD").Checked);
 
             Get<RadioButton>("radioButtonBKCPNEW").Checked = true;
             Click("buttonBKCP");
