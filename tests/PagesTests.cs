@@ -142,17 +142,12 @@ namespace WINPAC_Utility.Tests
         public void AnExtraPortKeyCountsAsAMismatch()
         {
             SetReg(@"Drivers\BuiltOut\Slot3P1", "Prefix", "MSA");
-            Registry(@"Drivers\BuiltOut\Slot0P2");
+            Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"Drivers\BuiltOut\Slot0P2");
             Start();
             Open("tabSlotSerial");
 
             Assert.Equal(new[] { true, true, false, true }, Get<bool[]>("PMismatch_Flash").Take(4));
             Assert.Equal(new[] { "Slot0:MSA1", "Slot3:MSA2" }, Tree());
-        }
-
-        private static void Registry(string deleteKey)
-        {
-            Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(deleteKey);
         }
 
         [Fact]
