@@ -484,6 +484,7 @@ namespace WINPAC_270_Utility
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     // Every non-empty entry gets the same two-byte binary Depend value.
                     kSubKey.SetValue("Depend81", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
                 if (textBoxPro2.Text == "")
                 {
@@ -494,6 +495,7 @@ namespace WINPAC_270_Utility
                     Microsoft.Win32.RegistryKey kSubKey;
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     kSubKey.SetValue("Depend82", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
                 if (textBoxPro3.Text == "")
                 {
@@ -504,6 +506,7 @@ namespace WINPAC_270_Utility
                     Microsoft.Win32.RegistryKey kSubKey;
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     kSubKey.SetValue("Depend83", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
                 if (textBoxPro4.Text == "")
                 {
@@ -514,6 +517,7 @@ namespace WINPAC_270_Utility
                     Microsoft.Win32.RegistryKey kSubKey;
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     kSubKey.SetValue("Depend84", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
                 if (textBoxPro5.Text == "")
                 {
@@ -524,6 +528,7 @@ namespace WINPAC_270_Utility
                     Microsoft.Win32.RegistryKey kSubKey;
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     kSubKey.SetValue("Depend85", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
                 if (textBoxPro6.Text == "")
                 {
@@ -534,6 +539,7 @@ namespace WINPAC_270_Utility
                     Microsoft.Win32.RegistryKey kSubKey;
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     kSubKey.SetValue("Depend86", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
                 if (textBoxPro7.Text == "")
                 {
@@ -544,6 +550,7 @@ namespace WINPAC_270_Utility
                     Microsoft.Win32.RegistryKey kSubKey;
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     kSubKey.SetValue("Depend87", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
                 if (textBoxPro8.Text == "")
                 {
@@ -554,6 +561,7 @@ namespace WINPAC_270_Utility
                     Microsoft.Win32.RegistryKey kSubKey;
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     kSubKey.SetValue("Depend88", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
                 if (textBoxPro9.Text == "")
                 {
@@ -564,6 +572,7 @@ namespace WINPAC_270_Utility
                     Microsoft.Win32.RegistryKey kSubKey;
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     kSubKey.SetValue("Depend89", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
                 if (textBoxPro10.Text == "")
                 {
@@ -574,6 +583,7 @@ namespace WINPAC_270_Utility
                     Microsoft.Win32.RegistryKey kSubKey;
                     kSubKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("init", true);
                     kSubKey.SetValue("Depend90", new System.Byte[] { 0x46, 0x00 }, Microsoft.Win32.RegistryValueKind.Binary);
+                    kSubKey.Close();
                 }
             }
             // A length of 64 becomes 256 inside SetReg.
@@ -1051,11 +1061,11 @@ namespace WINPAC_270_Utility
             // Programs get every page not allocated to storage. With 8000 total and 3000
             // allocated, that is 5000 pages.
             this.labelAllocPro.Text = Convert.ToString((dwTotalPages - dwAllocatedPages) * dwPageSize) + "KB";
+            // Kept for trackBar1_ValueChanged, which converts pages to KB with it.
+            gPageSize = dwPageSize;
             // Setting Value raises trackBar1_ValueChanged, which may clamp it to 128..Maximum -
             // 1024 and rewrite both allocation labels.
             this.trackBar1.Value = Convert.ToInt32(dwAllocatedPages);
-            // Kept for trackBar1_ValueChanged, which converts pages to KB with it.
-            gPageSize = dwPageSize;
         }
 
         /// <summary>

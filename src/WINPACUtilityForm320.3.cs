@@ -587,8 +587,13 @@ namespace WINPAC_270_Utility
             RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
             RegistryKey BuildIn_Key = rk.OpenSubKey("Drivers\\BuiltOut", true);
 
-            string[] Slot_subkeyNames = BuildIn_Key.GetSubKeyNames();
-            BuildIn_Key.Close();
+            // A device with no BuiltOut key has no port keys yet.
+            string[] Slot_subkeyNames = new string[0];
+            if (BuildIn_Key != null)
+            {
+                Slot_subkeyNames = BuildIn_Key.GetSubKeyNames();
+                BuildIn_Key.Close();
+            }
             int s = Slot_subkeyNames.Length;
             string[] Slot_Enum = new string[s];
 
@@ -804,6 +809,7 @@ namespace WINPAC_270_Utility
             // When the value is missing, GetValue returns the supplied false, whose string form is
             // "False". This string compare is how a missing value is detected and seeded with 0.
             object o = rk2.GetValue("Set8114Name", false);
+            rk2.Close();
 
             if (o.ToString() == false.ToString())
             {
@@ -1030,7 +1036,7 @@ namespace WINPAC_270_Utility
                     }
                     else if (rbnUseDHCP_IP.Checked)
                     {
-                        PAC_Reg.RegDeleteValue(@"HKEY_LOCAL_MACHINE\Comm\8135\Parms\TcpIp");
+                        PAC_Reg.RegDeleteValue(@"HKEY_LOCAL_MACHINE\Comm\8135\Parms\TcpIp\DNS");
                         SetReg(@"HKEY_LOCAL_MACHINE\Comm\8135\Parms\TcpIp\EnableDHCP", 1);
 
                     }

@@ -44,7 +44,7 @@ namespace WINPAC_270_Utility
 						txtLAN2_IP.Text = "";
 						txtLAN2_IP.Focus();
 					}
-					else if (Result == DialogResult.No)
+					else if (Result == DialogResult.Cancel)
 					{
 						tabControl.Focus();
 					}
@@ -66,7 +66,7 @@ namespace WINPAC_270_Utility
 						txtLAN2_Mask.Text = "";
 						txtLAN2_Mask.Focus();
 					}
-					else if (Result == DialogResult.No)
+					else if (Result == DialogResult.Cancel)
 					{
 						tabControl.Focus();
 					}
@@ -101,7 +101,7 @@ namespace WINPAC_270_Utility
 			}// end if (this.rbnDirAssign_IP2.Checked == true)
 			else if (this.rbnUseDHCP_IP2.Checked == true)
 			{
-				PAC_Reg.RegDeleteValue("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp");
+				PAC_Reg.RegDeleteValue("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DNS");
 				SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\EnableDHCP", 0x00000001);
 			}// end if (this.rbnUseDHCP_IP2.Checked == true)
 		}
@@ -168,7 +168,7 @@ namespace WINPAC_270_Utility
 						textBoxIP.Text = "";
 						textBoxIP.Focus();
 					}
-					else if (Result == DialogResult.No)
+					else if (Result == DialogResult.Cancel)
 					{
 						tabControl.Focus();
 					}
@@ -190,7 +190,7 @@ namespace WINPAC_270_Utility
 						textBoxMask.Text = "";
 						textBoxMask.Focus();
 					}
-					else if (Result == DialogResult.No)
+					else if (Result == DialogResult.Cancel)
 					{
 						tabControl.Focus();
 					}
@@ -538,6 +538,7 @@ namespace WINPAC_270_Utility
 
 				// Slots are kept packed by moving the last account into the freed slot and zeroing
 				// the last one. Deleting slot 1 of slots 0..3 moves slot 3 into 1 and clears 3.
+				// The list moves its last item the same way, so list positions stay slot numbers.
 				if (idx == FTPAccountIdx)
 				{
 					for (int i = 0; i < User_PWD_len; i++)
@@ -560,6 +561,10 @@ namespace WINPAC_270_Utility
 						ftpconfig.username[FTPAccountIdx, i] = (byte)0;
 						ftpconfig.password[FTPAccountIdx, i] = (byte)0;
 					}
+
+					ListViewItem lastitem = listViewFTP.Items[FTPAccountIdx];
+					listViewFTP.Items.Remove(lastitem);
+					listViewFTP.Items.Insert(idx + 1, lastitem);
 				}
 					
 				listViewFTP.Items.Remove(listitem);

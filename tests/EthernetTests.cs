@@ -77,6 +77,13 @@ namespace WINPAC_Utility.Tests
             Assert.Equal("255.0.0.0", Reg(LAN2, "Subnetmask"));
             Assert.Equal("10.2.0.1", Reg(LAN2, "DefaultGateway"));
             Assert.Equal("", Reg(LAN2, "DNS"));
+
+            Type("txtLAN2_DNS", "10.2.0.9");
+            Click("btnLAN2Set");
+            Get<RadioButton>("rbnUseDHCP_IP2").Checked = true;
+            Click("btnLAN2Set");
+            Assert.Equal(1, Reg(LAN2, "EnableDHCP"));
+            Assert.Null(Reg(LAN2, "DNS"));
         }
 
         [Fact]
@@ -127,6 +134,7 @@ namespace WINPAC_Utility.Tests
             Click("btn8135Set");
 
             Assert.Equal(1, Reg(Net8135, "EnableDHCP"));
+            Assert.Null(Reg(Net8135, "DNS"));
             Assert.Equal(38, Reg(@"Comm\8135\Parms", "SysIntr"));
             Assert.Equal(0x1010, Reg(@"Comm\8135\Parms", "IoAddress"));
 

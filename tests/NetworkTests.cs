@@ -156,15 +156,25 @@ namespace WINPAC_Utility.Tests
             WriteAccounts(true, "a1", "p1", "a2", "p2", "a3", "p3");
             Start();
             OpenUsers();
-            ListViewItem first = Get<ListView>("listViewFTP").Items[0];
-            first.Focused = true;
-            first.Selected = true;
-            Application.DoEvents();
-            Click("btnFTPLogin_Del");
+            Delete(0);
 
             Assert.DoesNotContain("a1\t", Users);
             Answer(() => Click("btnFTPLoginSet"), "OK");
             Assert.Equal(new[] { "a3", "p3", "a2", "p2", "", "", "", "", "", "" }, ReadAccounts());
+            Assert.Equal(new[] { "a3", "a2" }, Listed());
+
+            Delete(1);
+            Assert.Equal(new[] { "a3" }, Listed());
+            Assert.Equal("a3\tp3\n", Users);
+        }
+
+        private void Delete(int index)
+        {
+            ListViewItem item = Get<ListView>("listViewFTP").Items[index];
+            item.Focused = true;
+            item.Selected = true;
+            Application.DoEvents();
+            Click("btnFTPLogin_Del");
         }
 
         [Fact]

@@ -94,6 +94,12 @@ namespace WINPAC_Utility.Tests
             Assert.Equal(new[] { false, true, false, false }, Get<bool[]>("PMismatch_Flash").Take(4));
             Assert.True(Get<Timer>("timerPMismatch").Enabled);
             Assert.True(Get<CheckBox>("checkNSA").Checked);
+
+            // A device that has no BuiltOut key yet: no ports, both serial slots mismatch.
+            Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"Drivers\BuiltOut");
+            Click("btnSlotScan");
+            Assert.Empty(Tree());
+            Assert.Equal(new[] { true, true, false, false }, Get<bool[]>("PMismatch_Flash").Take(4));
         }
 
         [Fact]
@@ -193,6 +199,8 @@ namespace WINPAC_Utility.Tests
         public void J22_MemoryPageShowsTheSplitAndHandsItToTheDevice()
         {
             Start();
+            // The start fills the page's labels too, with the page size already read.
+            Assert.Equal("16384KB", Get<Label>("labelAllocStor").Text);
             Open("tabConfigSet");
             Assert.Equal("5200KB", Get<Label>("labelUseStor").Text);
             Assert.Equal("16384KB", Get<Label>("labelAllocStor").Text);
