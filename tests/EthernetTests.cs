@@ -10,7 +10,7 @@ namespace WINPAC_Utility.Tests
         private const string Net8135 = @"Comm\8135\Parms\TcpIp";
 
         [Fact]
-        public void J9_Lan1ShowsAndWritesAFixedAddress()
+        public void Lan1ShowsAndWritesAFixedAddress()
         {
             Start();
             Open("tabIP");
@@ -56,7 +56,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J10_Lan2ShowsDhcpAndWritesAFixedAddress()
+        public void Lan2ShowsDhcpAndWritesAFixedAddress()
         {
             Start();
             Open("tabIP");
@@ -87,7 +87,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J11_The8135ModuleTabWritesItsSlotAndGoesAway()
+        public void The8135ModuleTabWritesItsSlotAndGoesAway()
         {
             Start();
             Open("tabIP");

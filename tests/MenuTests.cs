@@ -10,7 +10,7 @@ namespace WINPAC_Utility.Tests
         private static readonly string Today = DateTime.Now.ToString("yyyy/MM/dd");
 
         [Fact]
-        public void J24_SaveWritesAndFlushesTheSaveDate()
+        public void SaveWritesAndFlushesTheSaveDate()
         {
             Start();
             Click("menuSave");
@@ -21,7 +21,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J25_SaveAndRebootSavesThenReboots()
+        public void SaveAndRebootSavesThenReboots()
         {
             Start();
             Click("menuSaveAndReboot");
@@ -33,7 +33,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J26_RebootWithoutSaveKeepsTheSaveDate()
+        public void RebootWithoutSaveKeepsTheSaveDate()
         {
             Start();
             Click("menuWithoutSave");
@@ -68,7 +68,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J27_RestoreDefaultSettingsAfterYes()
+        public void RestoreDefaultSettingsAfterYes()
         {
             Start();
             ChangeSystemSettings();
@@ -81,7 +81,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J28_ExitClosesTheWindow()
+        public void ExitClosesTheWindow()
         {
             Start();
             Open("tabIP");
@@ -93,7 +93,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J29_ResetSystemToDefaultRestoresAndReboots()
+        public void ResetSystemToDefaultRestoresAndReboots()
         {
             Start();
             ChangeSystemSettings();
@@ -104,7 +104,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J30_ReleaseNotesShowsTheNotesBesideTheProgram()
+        public void ReleaseNotesShowsTheNotesBesideTheProgram()
         {
             Start();
             string notes = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(MenuTests).Assembly.Location), "ReleaseNotes.txt"));
@@ -113,7 +113,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J31_AboutShowsNameAndVersion()
+        public void AboutShowsNameAndVersion()
         {
             Start();
 
@@ -121,7 +121,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J32_ImportHandsTheChosenFileToTheDevice()
+        public void ImportHandsTheChosenFileToTheDevice()
         {
             Start();
             string file = Path.Combine(DeviceDir, "settings.reg");
@@ -135,7 +135,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J33_ExportHandsHklmToTheDevice()
+        public void ExportHandsHklmToTheDevice()
         {
             Start();
 
@@ -144,7 +144,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J34_StoreHandsTheChosenFileToFlash()
+        public void StoreHandsTheChosenFileToFlash()
         {
             Start();
             string file = Path.Combine(DeviceDir, "all.reg");
@@ -155,7 +155,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J35_DumpAsksTheDeviceToDumpTheRegistry()
+        public void DumpAsksTheDeviceToDumpTheRegistry()
         {
             SetReg(@"Drivers\BuiltIn\FlashDisk", "IsPairedFlash", 1);
             Start();

@@ -91,7 +91,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J12_HttpRootIsPickedAndWritten()
+        public void HttpRootIsPickedAndWritten()
         {
             Start();
             Open("tabPageFTP");
@@ -116,7 +116,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J13_FtpChoicesAreWrittenAtOnceAndTheFolderOnSetting()
+        public void FtpChoicesAreWrittenAtOnceAndTheFolderOnSetting()
         {
             Start();
             Open("tabPageFTP");
@@ -133,7 +133,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J14_UsersAreListedAddedAndStored()
+        public void UsersAreListedAddedAndStored()
         {
             WriteAccounts(true, "admin", "secret");
             Start();
@@ -203,7 +203,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J15_FileServerSettingsStartsItsTool()
+        public void FileServerSettingsStartsItsTool()
         {
             Start();
             Open("tabPageFTP");

@@ -8,7 +8,7 @@ namespace WINPAC_Utility.Tests
     public class PagesTests : UtilityTest
     {
         [Fact]
-        public void J16_SystemInformationShowsModulesAndFlash()
+        public void SystemInformationShowsModulesAndFlash()
         {
             Start();
             Open("tabSysCon");
@@ -37,7 +37,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J17_AutoExecutionShowsBrowsesAndWritesThePrograms()
+        public void AutoExecutionShowsBrowsesAndWritesThePrograms()
         {
             Start();
             Open("tabAutoExe");
@@ -80,7 +80,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J18_SlotScanShowsModulesPortsDriverAndMismatch()
+        public void SlotScanShowsModulesPortsDriverAndMismatch()
         {
             Start();
             Open("tabSlotSerial");
@@ -103,7 +103,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J19_SetWritesThePortKeysTheModulesNeed()
+        public void SetWritesThePortKeysTheModulesNeed()
         {
             SetReg(@"Drivers\BuiltOut\Slot3P1", "Prefix", "MSA");
             Start();
@@ -157,7 +157,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J20_ComAndMsaBoxesStayOpposite()
+        public void ComAndMsaBoxesStayOpposite()
         {
             Start();
             Open("tabSlotSerial");
@@ -171,7 +171,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J21_KeyPropertyShowsAndWritesTheKeys()
+        public void KeyPropertyShowsAndWritesTheKeys()
         {
             Start();
             Open("tabKey");
@@ -196,7 +196,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J22_MemoryPageShowsTheSplitAndHandsItToTheDevice()
+        public void MemoryPageShowsTheSplitAndHandsItToTheDevice()
         {
             Start();
             // The start fills the page's labels too, with the page size already read.
@@ -235,7 +235,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J23_BackplaneCompatibilityShowsAndWritesTheMode()
+        public void BackplaneCompatibilityShowsAndWritesTheMode()
         {
             Start();
             Open("tabPageBKCP");

@@ -7,7 +7,7 @@ namespace WINPAC_Utility.Tests
     public class StartTest : UtilityTest
     {
         [Fact]
-        public void J1_StartShowsTheDevice()
+        public void StartShowsTheDevice()
         {
             Start();
 

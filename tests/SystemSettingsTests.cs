@@ -8,7 +8,7 @@ namespace WINPAC_Utility.Tests
     public class SystemSettingsTests : UtilityTest
     {
         [Fact]
-        public void J2_TaskBarWritesAutoHideAndOnTop()
+        public void TaskBarWritesAutoHideAndOnTop()
         {
             Start();
             Click("checkBoxAutoHide");
@@ -19,7 +19,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J3_BlankDesktopRemovesAndRestoresMyDevice()
+        public void BlankDesktopRemovesAndRestoresMyDevice()
         {
             Start();
             Click("checkBoxemptydesktop");
@@ -32,7 +32,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J4_DisplayResolutionSettingWritesTheChosenSize()
+        public void DisplayResolutionSettingWritesTheChosenSize()
         {
             Start();
             Get<ComboBox>("cmb_Resolution").SelectedIndex = 1;
@@ -43,7 +43,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J5_OpeningThePageBlinksALowBattery()
+        public void OpeningThePageBlinksALowBattery()
         {
             Start();
             Open("tabIP");
@@ -84,7 +84,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J6_AutorunBoxesWriteTheirStateAndTheLaunchProgram()
+        public void AutorunBoxesWriteTheirStateAndTheLaunchProgram()
         {
             Start();
             Click("cbxAutorunUSB");
@@ -109,7 +109,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J7_ConfigureStartsTheTimeServerTool()
+        public void ConfigureStartsTheTimeServerTool()
         {
             Start();
             Click("butConfigureTime");
@@ -118,7 +118,7 @@ namespace WINPAC_Utility.Tests
         }
 
         [Fact]
-        public void J8_ViewRegistryStartsTheViewerOrWarns()
+        public void ViewRegistryStartsTheViewerOrWarns()
         {
             Start();
             // The designer hides this button, so its click is raised directly.
