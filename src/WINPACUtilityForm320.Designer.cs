@@ -436,7 +436,7 @@ namespace WINPAC_270_Utility
             // menuItemImReg
             // 
             this.menuItemImReg.Text = "&Import Registry Key";
-            this.menuItemImReg.Click += new System.EventHandler(this.menuItem1_Click);
+            this.menuItemImReg.Click += new System.EventHandler(this.menuItemImReg_Click);
             // 
             // menuItemExReg
             // 

@@ -27,11 +27,11 @@ namespace WINPAC_270_Utility
 				SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\EnableDHCP", 0x00000000);
 				// IP
 				Match ret;
-				if (ep.IsMatch(txtLAN2_IP.Text) == true)
+				if (ipRegex.IsMatch(txtLAN2_IP.Text) == true)
 				{
 					// Only the matched part of the input is kept and written back to the box, so
 					// text around the address is dropped.
-					ret = ep.Match(txtLAN2_IP.Text);
+					ret = ipRegex.Match(txtLAN2_IP.Text);
 					txtLAN2_IP.Text = ret.ToString();
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\IpAddress", txtLAN2_IP.Text, txtLAN2_IP.Text.Length);
 				}
@@ -51,9 +51,9 @@ namespace WINPAC_270_Utility
 				}
 
 				// Mask
-				if (ep.IsMatch(txtLAN2_Mask.Text) == true)
+				if (ipRegex.IsMatch(txtLAN2_Mask.Text) == true)
 				{
-					ret = ep.Match(txtLAN2_Mask.Text);
+					ret = ipRegex.Match(txtLAN2_Mask.Text);
 					txtLAN2_Mask.Text = ret.ToString();
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\Subnetmask", txtLAN2_Mask.Text, txtLAN2_Mask.Text.Length);
 				}
@@ -73,12 +73,12 @@ namespace WINPAC_270_Utility
 				}
 
 				//  default gateway
-				if (ep.IsMatch(txtLAN2_Gateway.Text) == true)
+				if (ipRegex.IsMatch(txtLAN2_Gateway.Text) == true)
 				{
-					ret = ep.Match(txtLAN2_Gateway.Text);
+					ret = ipRegex.Match(txtLAN2_Gateway.Text);
 					txtLAN2_Gateway.Text = ret.ToString();
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DefaultGateway", txtLAN2_Gateway.Text, txtLAN2_Gateway.Text.Length);
-				} // end if (ep.IsMatch(txtLAN2_Gateway.Text) == true)
+				} // end if (ipRegex.IsMatch(txtLAN2_Gateway.Text) == true)
 				else
 				{
 					// Gateway and DNS are optional: input that does not match clears the value
@@ -87,12 +87,12 @@ namespace WINPAC_270_Utility
 				}// end else
 
 				//  DNS
-				if (ep.IsMatch(txtLAN2_DNS.Text) == true)
+				if (ipRegex.IsMatch(txtLAN2_DNS.Text) == true)
 				{
-					ret = ep.Match(txtLAN2_DNS.Text);
+					ret = ipRegex.Match(txtLAN2_DNS.Text);
 					txtLAN2_DNS.Text = ret.ToString();
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DNS", txtLAN2_DNS.Text, txtLAN2_DNS.Text.Length);
-				} // end if (ep.IsMatch(txtLAN2_DNS.Text) == true)
+				} // end if (ipRegex.IsMatch(txtLAN2_DNS.Text) == true)
 				else
 				{
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN2\\Parms\\TcpIp\\DNS", "", 0x40);
@@ -153,9 +153,9 @@ namespace WINPAC_270_Utility
 				SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\EnableDHCP", 0x00000000);
 				// IP
 				Match ret;
-				if (ep.IsMatch(textBoxIP.Text) == true)
+				if (ipRegex.IsMatch(textBoxIP.Text) == true)
 				{
-					ret = ep.Match(textBoxIP.Text);
+					ret = ipRegex.Match(textBoxIP.Text);
 					textBoxIP.Text = ret.ToString();
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\IpAddress", textBoxIP.Text, textBoxIP.Text.Length);
 				}
@@ -175,9 +175,9 @@ namespace WINPAC_270_Utility
 				}
 
 				// Mask
-				if (ep.IsMatch(textBoxMask.Text) == true)
+				if (ipRegex.IsMatch(textBoxMask.Text) == true)
 				{
-					ret = ep.Match(textBoxMask.Text);
+					ret = ipRegex.Match(textBoxMask.Text);
 					textBoxMask.Text = ret.ToString();
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\Subnetmask", textBoxMask.Text, textBoxMask.Text.Length);
 				}
@@ -197,12 +197,12 @@ namespace WINPAC_270_Utility
 				}
 
 				//  default gateway
-				if (ep.IsMatch(textBoxGate.Text) == true)
+				if (ipRegex.IsMatch(textBoxGate.Text) == true)
 				{
-					ret = ep.Match(textBoxGate.Text);
+					ret = ipRegex.Match(textBoxGate.Text);
 					textBoxGate.Text = ret.ToString();
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\DefaultGateway", textBoxGate.Text, textBoxGate.Text.Length);
-				} // end if (ep.IsMatch(textBoxGate.Text) == true)
+				} // end if (ipRegex.IsMatch(textBoxGate.Text) == true)
 				else
 				{
 					// Gateway and DNS are optional: input that does not match clears the value.
@@ -210,12 +210,12 @@ namespace WINPAC_270_Utility
 				} // end else
 
 				//  DNS
-				if (ep.IsMatch(textBoxDNS.Text) == true)
+				if (ipRegex.IsMatch(textBoxDNS.Text) == true)
 				{
-					ret = ep.Match(textBoxDNS.Text);
+					ret = ipRegex.Match(textBoxDNS.Text);
 					textBoxDNS.Text = ret.ToString();
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\DNS", textBoxDNS.Text, textBoxDNS.Text.Length);
-				} // end if (ep.IsMatch(textBoxDNS.Text) == true)
+				} // end if (ipRegex.IsMatch(textBoxDNS.Text) == true)
 				else
 				{
 					SetReg("HKEY_LOCAL_MACHINE\\Comm\\LAN1\\Parms\\TcpIp\\DNS", "", 20);
@@ -422,19 +422,19 @@ namespace WINPAC_270_Utility
 		private bool FTP_Account2USRMGR()
 		{
 			string username, password;
-			byte[] onepice_user = new byte[User_PWD_len];
-			byte[] onepice_pwd = new byte[User_PWD_len];
+			byte[] one_user = new byte[User_PWD_len];
+			byte[] one_pwd = new byte[User_PWD_len];
 			bool state = false;
 
 			for (int i = 0; i <= FTPAccountIdx; i++)
 			{
 				for (int j = 0; j < User_PWD_len; j++)
 				{	
-					onepice_user[j] = ftpconfig.username[i, j];				// user name
-					onepice_pwd[j] = ftpconfig.password[i, j];				// password
+					one_user[j] = ftpconfig.username[i, j];				// user name
+					one_pwd[j] = ftpconfig.password[i, j];				// password
 				}
-				username = System.Text.Encoding.ASCII.GetString(onepice_user, 0, onepice_user.Length);
-				password = System.Text.Encoding.ASCII.GetString(onepice_pwd, 0, onepice_pwd.Length);
+				username = System.Text.Encoding.ASCII.GetString(one_user, 0, one_user.Length);
+				password = System.Text.Encoding.ASCII.GetString(one_pwd, 0, one_pwd.Length);
 
 				if (username.IndexOf('\0') != -1)
 				{
@@ -651,14 +651,14 @@ namespace WINPAC_270_Utility
 		#region Key Path funcion
 		private void chkF6Backlight_CheckStateChanged(object sender, System.EventArgs e)
 		{
-			String pCAD = "HKEY_LOCAL_MACHINE\\Drivers\\BuiltIN\\Backlight\\ActiveKeyF6";
+			String strActiveKeyF6 = "HKEY_LOCAL_MACHINE\\Drivers\\BuiltIN\\Backlight\\ActiveKeyF6";
 			if (chkF6Backlight.Checked == true)
 			{
-				SetReg(pCAD, 0x00000001);
+				SetReg(strActiveKeyF6, 0x00000001);
 			}
 			else
 			{
-				SetReg(pCAD, 0x00000000);
+				SetReg(strActiveKeyF6, 0x00000000);
 			}
 		}
 		private void btnF1_APPath_Click_1(object sender, System.EventArgs e)
@@ -722,14 +722,14 @@ namespace WINPAC_270_Utility
 
 			// ActiveKeyF6 is written again so the registry matches the box even if no change event
 			// fired.
-			String pCAD = "HKEY_LOCAL_MACHINE\\Drivers\\BuiltIN\\Backlight\\ActiveKeyF6";
+			String strActiveKeyF6 = "HKEY_LOCAL_MACHINE\\Drivers\\BuiltIN\\Backlight\\ActiveKeyF6";
 			if (chkF6Backlight.Checked == true)
 			{
-				SetReg(pCAD, 0x00000001);
+				SetReg(strActiveKeyF6, 0x00000001);
 			}
 			else
 			{
-				SetReg(pCAD, 0x00000000);
+				SetReg(strActiveKeyF6, 0x00000000);
 			}
 		}
 		#endregion
@@ -746,8 +746,7 @@ namespace WINPAC_270_Utility
 			}
 			else
 			{
-				String pCAD = "My Device";
-				SetReg("HKEY_LOCAL_MACHINE\\Explorer\\Desktop\\{000214A0-0000-0000-C000-000000000046}", pCAD, 0x40);
+				SetReg("HKEY_LOCAL_MACHINE\\Explorer\\Desktop\\{000214A0-0000-0000-C000-000000000046}", "My Device", 0x40);
 				SetReg("HKEY_LOCAL_MACHINE\\LANNOTRA\\emptydesktop", 0x00000000);
 			}
 		}
@@ -835,15 +834,15 @@ namespace WINPAC_270_Utility
 			{
 				string inst1 = @"\System_Disk\Tools\WinPAC_Utility";
 				string inst2 = @"\System_Disk\Tools\ViewPAC_Utility";
-				string strdir = @"\autorun_arm.exe";
+				string autorun_exe = @"\autorun_arm.exe";
 				string launch = "";
 				if (Directory.Exists(inst1))
 				{
-					launch = inst1 + strdir;
+					launch = inst1 + autorun_exe;
 				}
 				else if (Directory.Exists(inst2))
 				{
-					launch = inst2 + strdir;
+					launch = inst2 + autorun_exe;
 				}
 				else
 				{

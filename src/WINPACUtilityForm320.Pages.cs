@@ -618,10 +618,10 @@ namespace WINPAC_270_Utility
             // Pages are matched by Name, so reordering tabs keeps working but renaming a tab page
             // needs its case changed too. Any exception from a loader is shown as a warning, and
             // the page keeps whatever was filled before the failure.
-            string tabIdx = tabControl.TabPages[tabControl.SelectedIndex].Name;
+            string tabName = tabControl.TabPages[tabControl.SelectedIndex].Name;
             try
             {
-                switch (tabIdx)
+                switch (tabName)
                 {
                     case "tabSaveReg":
                         ReadSaveSys();
@@ -705,7 +705,7 @@ namespace WINPAC_270_Utility
                         ReadExe();
                         break;
                     case "tabSlotSerial":
-                        MulitSerialPortWizardInit();
+                        MultiSerialPortWizardInit();
                         break;
                     case "tabConfigSet":
                         SRAMConfig();
@@ -1042,11 +1042,11 @@ namespace WINPAC_270_Utility
         {
             UInt32 dwPageSize = 0;
             UInt32 dwTotalPages = 0;
-            UInt32 dwFreePages = 0;
+            UInt32 dwRamUsedPages = 0;
             UInt32 dwUsedPages = 0;
             UInt32 dwAllocatedPages = 0;
             UInt32 ProcessPages = 0;
-            GetMemoryInfo(ref dwPageSize, ref dwTotalPages, ref dwUsedPages, ref dwFreePages, ref dwAllocatedPages);
+            GetMemoryInfo(ref dwPageSize, ref dwTotalPages, ref dwUsedPages, ref dwRamUsedPages, ref dwAllocatedPages);
             // Passing &ProcessPages as a pointer is what needs the unsafe context on this method.
             GetProgramInformation(dwPageSize, &ProcessPages);
 

@@ -222,15 +222,15 @@ namespace WINPAC_270_Utility
             }
 
             string path = @"HKEY_LOCAL_MACHINE\" + RegPort_subPath + @"\";
-            string port_num = null;
+            string port_key = null;
             for (int k = 0; k < Sys.GetSlotCount(); k++)
             {
                 for (int j = 0; j < 4; j++)
                 {
                     // Port keys are 1-based, so the second port of slot 3 is checked as
                     // ...\Slot3P2\.
-                    port_num = path + "Slot" + k + "P" + (j + 1).ToString() + @"\";
-                    if (PAC_Reg.RegKeyExist(port_num))
+                    port_key = path + "Slot" + k + "P" + (j + 1).ToString() + @"\";
+                    if (PAC_Reg.RegKeyExist(port_key))
                     {
                         RegPorts[k, j] = true;
 
@@ -294,13 +294,13 @@ namespace WINPAC_270_Utility
             }
 
             string path = @"HKEY_LOCAL_MACHINE\" + RegPort_subPath + @"\";
-            string port_num = null;
+            string port_key = null;
             for (int k = 0; k < Sys.GetSlotCount(); k++)
             {
                 for (int j = 0; j < 4; j++)
                 {
-                    port_num = path + "Slot" + k + "P" + (j + 1).ToString() + @"\";
-                    if (PAC_Reg.RegKeyExist(port_num))
+                    port_key = path + "Slot" + k + "P" + (j + 1).ToString() + @"\";
+                    if (PAC_Reg.RegKeyExist(port_key))
                     {
                         RegPorts[k, j] = true;
 
@@ -372,7 +372,7 @@ namespace WINPAC_270_Utility
                 treeView1.SelectedImageIndex = 3;
                 //8.更新圖示
 
-                Key nT = new Key(17); // 自訂 class
+                PortNames portNames = new PortNames(17); // 自訂 class
 
                 // These start values match the scan's two modes: prefix 0 from 1 in mode 0, and
                 // prefix 6 from 6 in mode 1.
@@ -397,7 +397,7 @@ namespace WINPAC_270_Utility
                         #region
                         if ((SlotPort[n].Text.IndexOf("8112") != -1) || (SlotPort[n].Text.IndexOf("821") != -1) || (SlotPort[n].Text.IndexOf("8142") != -1))
                         {
-                            parentNode.Nodes.Add(nT.Port_Prefix[sp] + ch.ToString());
+                            parentNode.Nodes.Add(portNames.Port_Prefix[sp] + ch.ToString());
                             ch++;
                             // Wrapping to the next prefix happens only when Value is 0. In mode 1
                             // the number keeps climbing past 8.
@@ -406,7 +406,7 @@ namespace WINPAC_270_Utility
                                 sp++;
                                 ch = 1;
                             }
-                            parentNode.Nodes.Add(nT.Port_Prefix[sp] + ch.ToString());
+                            parentNode.Nodes.Add(portNames.Port_Prefix[sp] + ch.ToString());
                             ch++;
                             if (ch > 8 && Value == 0)
                             {
@@ -416,28 +416,28 @@ namespace WINPAC_270_Utility
                         }
                         else if (SlotPort[n].Text.IndexOf("8114") != -1 || (SlotPort[n].Text.IndexOf("8144") != -1))
                         {
-                            parentNode.Nodes.Add(nT.Port_Prefix[sp] + ch.ToString());
+                            parentNode.Nodes.Add(portNames.Port_Prefix[sp] + ch.ToString());
                             ch++;
                             if (ch > 8 && Value == 0)
                             {
                                 sp++;
                                 ch = 1;
                             }
-                            parentNode.Nodes.Add(nT.Port_Prefix[sp] + ch.ToString());
+                            parentNode.Nodes.Add(portNames.Port_Prefix[sp] + ch.ToString());
                             ch++;
                             if (ch > 8 && Value == 0)
                             {
                                 sp++;
                                 ch = 1;
                             }
-                            parentNode.Nodes.Add(nT.Port_Prefix[sp] + ch.ToString());
+                            parentNode.Nodes.Add(portNames.Port_Prefix[sp] + ch.ToString());
                             ch++;
                             if (ch > 8 && Value == 0)
                             {
                                 sp++;
                                 ch = 1;
                             }
-                            parentNode.Nodes.Add(nT.Port_Prefix[sp] + ch.ToString());
+                            parentNode.Nodes.Add(portNames.Port_Prefix[sp] + ch.ToString());
                             ch++;
                             if (ch > 8 && Value == 0)
                             {
@@ -493,7 +493,7 @@ namespace WINPAC_270_Utility
         /// </summary>
         private void BuildReg_Portfor8142series(bool[,] SlotPort_Setting, UInt32 Value)
         {
-            Key nT = new Key(17);
+            PortNames portNames = new PortNames(17);
             int sp = 0, ch = 1;
             if (Value == 1)
             {
@@ -508,11 +508,11 @@ namespace WINPAC_270_Utility
             {
                 for (int j = 0; j < 4; j++)
                 {
-                    string port_num = "Slot" + n + "P" + (j + 1).ToString();
+                    string port_key = "Slot" + n + "P" + (j + 1).ToString();
                     if (SlotPort_Setting[n, j])
                     {
-                        Microsoft.Win32.RegistryKey _portKey = _regDriversKey.CreateSubKey(port_num);
-                        _portKey.SetValue("Prefix", nT.Port_Prefix[sp]);
+                        Microsoft.Win32.RegistryKey _portKey = _regDriversKey.CreateSubKey(port_key);
+                        _portKey.SetValue("Prefix", portNames.Port_Prefix[sp]);
                         _portKey.SetValue("Index", ch, Microsoft.Win32.RegistryValueKind.DWord);
                         _portKey.Close();
                         ch++;
@@ -524,7 +524,7 @@ namespace WINPAC_270_Utility
                     }
                     else
                     {
-                        _regDriversKey.DeleteSubKeyTree(port_num, false);
+                        _regDriversKey.DeleteSubKeyTree(port_key, false);
                     }
                 }
             }
@@ -556,14 +556,14 @@ namespace WINPAC_270_Utility
 
         private void btnSlotScan_Click(object sender, System.EventArgs e)
         {
-            MulitSerialPortWizardInit();
+            MultiSerialPortWizardInit();
         }
 
         #region 偵測模組 Serial 及開啟com setting畫面
-        private void MulitSerialPortWizardInit()
+        private void MultiSerialPortWizardInit()
         {
 
-            int[] SX_port = new int[8]; //COM needed 
+            int[] RegPortNumber = new int[8];
             TextBox[] SlotPort = {txtbS0PName, 
                                  txtbS1PName,
                                  txtbS2PName, 
@@ -585,14 +585,14 @@ namespace WINPAC_270_Utility
             ///////////////////////////////////////////////////////   
             //取 Drivers Built In 登錄值 Start 
             RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
-            RegistryKey BuildIn_Key = rk.OpenSubKey("Drivers\\BuiltOut", true);
+            RegistryKey BuiltOut_Key = rk.OpenSubKey("Drivers\\BuiltOut", true);
 
             // A device with no BuiltOut key has no port keys yet.
             string[] Slot_subkeyNames = new string[0];
-            if (BuildIn_Key != null)
+            if (BuiltOut_Key != null)
             {
-                Slot_subkeyNames = BuildIn_Key.GetSubKeyNames();
-                BuildIn_Key.Close();
+                Slot_subkeyNames = BuiltOut_Key.GetSubKeyNames();
+                BuiltOut_Key.Close();
             }
             int s = Slot_subkeyNames.Length;
             string[] Slot_Enum = new string[s];
@@ -615,16 +615,16 @@ namespace WINPAC_270_Utility
 
             /////////////////////////////////////////////////////// 
             //比對 Drivers Active 登錄值及 Built In 值 Start 
-            RegistryKey ActiveroleKey = rk.OpenSubKey("Drivers\\Active", true);
-            string[] Active_SLot = ActiveroleKey.GetSubKeyNames();
-            ActiveroleKey.Close();
+            RegistryKey Active_Key = rk.OpenSubKey("Drivers\\Active", true);
+            string[] Active_subkeyNames = Active_Key.GetSubKeyNames();
+            Active_Key.Close();
 
-            int A_Slot_L = Active_SLot.Length;
-            while (A_Slot_L > 0)
+            int Active_Idx = Active_subkeyNames.Length;
+            while (Active_Idx > 0)
             {
                 //找COM Driver
-                RegistryKey ActiveroleKey_S = rk.OpenSubKey("Drivers\\Active\\" + Active_SLot[A_Slot_L - 1]);
-                string Comvalue = (string)ActiveroleKey_S.GetValue("Key");
+                RegistryKey Driver_Key = rk.OpenSubKey("Drivers\\Active\\" + Active_subkeyNames[Active_Idx - 1]);
+                string Comvalue = (string)Driver_Key.GetValue("Key");
                 if (Comvalue != null)
                 {
                     for (int a = 0; a < t; a++)
@@ -640,8 +640,8 @@ namespace WINPAC_270_Utility
 
                 }
 
-                ActiveroleKey_S.Close();
-                A_Slot_L--;
+                Driver_Key.Close();
+                Active_Idx--;
             }
             ///比對 Drivers Active 登錄值及 Built In 值 End
             ///////////////////////////////////////////////////////             
@@ -652,19 +652,19 @@ namespace WINPAC_270_Utility
 
             string path = @"HKEY_LOCAL_MACHINE\" + RegPort_subPath + @"\";
 
-            string port_num = null;
+            string port_key = null;
             for (int i = 0; i < Sys.GetSlotCount(); i++)
             {
                 for (int j = 0; j < 4; j++)
                 {
-                    port_num = path + "Slot" + i + "P" + (j + 1).ToString() + @"\";
-                    if (PAC_Reg.RegKeyExist(port_num))
+                    port_key = path + "Slot" + i + "P" + (j + 1).ToString() + @"\";
+                    if (PAC_Reg.RegKeyExist(port_key))
                     {
                         RegPorts[i, j] = true;
-                        // The port loop runs upward, so SX_port keeps the highest port number that
-                        // has a key, not the count of keys. P1 and P2 give 2, and a lone P4 gives
-                        // 4.
-                        SX_port[i] = j + 1;
+                        // The port loop runs upward, so RegPortNumber keeps the highest port
+                        // number that has a key, not the count of keys. P1 and P2 give 2, and a
+                        // lone P4 gives 4.
+                        RegPortNumber[i] = j + 1;
                     }
                     else
                     {
@@ -706,7 +706,7 @@ namespace WINPAC_270_Utility
             //去除舊的節點
 
 
-            Key nT = new Key(17); // 自訂 class
+            PortNames portNames = new PortNames(17); // 自訂 class
             // This is read before the default for a missing value is written below.
             UInt32 Value = GetReg(@"HKEY_LOCAL_MACHINE\LANNOTRA\Set8114Name");//判斷 com port 以整數或Slot&Port型式顯示
 
@@ -729,7 +729,7 @@ namespace WINPAC_270_Utility
                             if (RegPorts[n, i])
                             {
 
-                                parentNode.Nodes.Add(nT.Port_Prefix[sp] + ch.ToString());
+                                parentNode.Nodes.Add(portNames.Port_Prefix[sp] + ch.ToString());
 
                                 ch = ch + 1;
                                 if (ch > 8)
@@ -762,7 +762,7 @@ namespace WINPAC_270_Utility
                         {
                             if (RegPorts[n, i])
                             {
-                                parentNode.Nodes.Add(nT.Port_Prefix[sp] + ch.ToString());
+                                parentNode.Nodes.Add(portNames.Port_Prefix[sp] + ch.ToString());
                                 ch = ch + 1;
                             }
                         }
@@ -775,17 +775,17 @@ namespace WINPAC_270_Utility
 
             #region 更新PMismatch_Flash 及 timer
 
-            int[] SX_port2 = new int[8]; //COM needed
+            int[] SlotPortNumber = new int[8]; //COM needed
 
             for (int i = 0; i < Sys.GetSlotCount(); i++)
             {
                 if (SlotPort[i].Text.IndexOf("8112") != -1 || SlotPort[i].Text.IndexOf("821") != -1 || SlotPort[i].Text.IndexOf("8142") != -1)
                 {
-                    SX_port2[i] = 2;
+                    SlotPortNumber[i] = 2;
                 }
                 else if (SlotPort[i].Text.IndexOf("8114") != -1 || SlotPort[i].Text.IndexOf("8144") != -1)
                 {
-                    SX_port2[i] = 4;
+                    SlotPortNumber[i] = 4;
                 }
             }
             SetPortMismatchDefaultValue();
@@ -794,7 +794,7 @@ namespace WINPAC_270_Utility
                 // Expected counts are 2 or 4 from the card name and 0 for an empty or blanked
                 // slot. A port key left under an empty slot therefore also flags that slot and
                 // starts the blink timer.
-                if (SX_port2[i] != SX_port[i])
+                if (SlotPortNumber[i] != RegPortNumber[i])
                 {
                     PMismatch_Flash[i] = true;
                     timerPMismatch.Enabled = true;// 啟用timer控制
@@ -817,11 +817,11 @@ namespace WINPAC_270_Utility
                PAC_Reg.RegSetDWORD(@"HKEY_LOCAL_MACHINE\LANNOTRA\Set8114Name", 0);
             }
 
-            UInt32 temp = GetReg(@"HKEY_LOCAL_MACHINE\LANNOTRA\Set8114Name");
+            UInt32 set8114Name = GetReg(@"HKEY_LOCAL_MACHINE\LANNOTRA\Set8114Name");
 
              
             // A value of 0 checks checkNSA, and any other value checks checkCOM.
-            if (temp == 0)
+            if (set8114Name == 0)
             {
 
                 checkNSA.Checked = true;
@@ -963,9 +963,9 @@ namespace WINPAC_270_Utility
 
                         // Only the matched part of the text is kept. The box is overwritten with
                         // it, and that string is what gets stored.
-                        if (ep.IsMatch(txt8135_IP.Text))
+                        if (ipRegex.IsMatch(txt8135_IP.Text))
                         {
-                            ipMatch = ep.Match(txt8135_IP.Text);
+                            ipMatch = ipRegex.Match(txt8135_IP.Text);
                             txt8135_IP.Text = ipMatch.ToString();
                             SetReg(@"HKEY_LOCAL_MACHINE\Comm\8135\Parms\TcpIp\IpAddress", txt8135_IP.Text, txt8135_IP.Text.Length);
                         }
@@ -987,9 +987,9 @@ namespace WINPAC_270_Utility
                                 tabControl.Focus();
                             }
                         }
-                        if (ep.IsMatch(txt8135_Mask.Text))
+                        if (ipRegex.IsMatch(txt8135_Mask.Text))
                         {
-                            ipMatch = ep.Match(txt8135_Mask.Text);
+                            ipMatch = ipRegex.Match(txt8135_Mask.Text);
                             txt8135_Mask.Text = ipMatch.ToString();
                             SetReg(@"HKEY_LOCAL_MACHINE\Comm\8135\Parms\TcpIp\Subnetmask", txt8135_Mask.Text, txt8135_Mask.Text.Length);
                         }
@@ -1008,9 +1008,9 @@ namespace WINPAC_270_Utility
                                 tabControl.Focus();
                             }
                         }
-                        if (ep.IsMatch(txt8135_Gateway.Text))
+                        if (ipRegex.IsMatch(txt8135_Gateway.Text))
                         {
-                            ipMatch = ep.Match(txt8135_Gateway.Text);
+                            ipMatch = ipRegex.Match(txt8135_Gateway.Text);
                             txt8135_Gateway.Text = ipMatch.ToString();
                             SetReg(@"HKEY_LOCAL_MACHINE\Comm\8135\Parms\TcpIp\DefaultGateway", txt8135_Gateway.Text, txt8135_Gateway.Text.Length);
                         }
@@ -1020,9 +1020,9 @@ namespace WINPAC_270_Utility
                             // warning.
                             SetReg(@"HKEY_LOCAL_MACHINE\Comm\8135\Parms\TcpIp\DefaultGateway", "", User_PWD_len);
                         }
-                        if (ep.IsMatch(txt8135_DNS.Text))
+                        if (ipRegex.IsMatch(txt8135_DNS.Text))
                         {
-                            ipMatch = ep.Match(txt8135_DNS.Text);
+                            ipMatch = ipRegex.Match(txt8135_DNS.Text);
                             txt8135_DNS.Text = ipMatch.ToString();
                             SetReg(@"HKEY_LOCAL_MACHINE\Comm\8135\Parms\TcpIp\DNS", txt8135_DNS.Text, User_PWD_len);
                         }

@@ -144,7 +144,7 @@ namespace WINPAC_270_Utility
         private System.Windows.Forms.MenuItem menuItemStoreReg;
         private System.Windows.Forms.MenuItem menuItemDumpReg;
         private System.Windows.Forms.MenuItem menuItemReleaseNotes;
-        public Regex ep = new Regex(@"\b(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\b");
+        public Regex ipRegex = new Regex(@"\b(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\b");
         private string RegPort_subPath = ("Drivers\\BuiltOut");
         /// <summary>
         /// This has eight entries, the same count as the S0 to S7 slot labels and text boxes.
@@ -516,8 +516,8 @@ namespace WINPAC_270_Utility
         {
             // The slot count is read once here and used only to build the WinPAC model string.
             int iSlotNum = Sys.GetSlotCount();
-            string str = "This tool will help you to set ";
-            string str2 = "Welcome to use ";
+            string strHelp = "This tool will help you to set ";
+            string strWelcome = "Welcome to use ";
             String hardware_name = HardwareID();
             textBoxMAC.Text = Sys.GetMacAddress(1);
             textBoxMAC2.Text = Sys.GetMacAddress(2);
@@ -535,8 +535,8 @@ namespace WINPAC_270_Utility
             {
                 Text = "ViewPAC Utility [" + Assembly.GetExecutingAssembly().GetName().Version.ToString() + "]";
 
-                label11.Text = str + "ViewPAC.";
-                label10.Text = str2 + " ViewPAC Utility";
+                label11.Text = strHelp + "ViewPAC.";
+                label10.Text = strWelcome + " ViewPAC Utility";
 
                 // This drops the second LAN page, which must exist at this point, so only the
                 // first LAN tab stays on ViewPAC models.
@@ -569,8 +569,8 @@ namespace WINPAC_270_Utility
             {
                 Text = "WinPAC Utility [" + Assembly.GetExecutingAssembly().GetName().Version.ToString() + "]";
 
-                label11.Text = str + " WinPAC - 8000.";
-                label10.Text = str2 + " WinPAC Utility";
+                label11.Text = strHelp + " WinPAC - 8000.";
+                label10.Text = strWelcome + " WinPAC Utility";
                 chkF6Backlight.Visible = false;
 
                 switch (_GetCPUID())
@@ -802,7 +802,7 @@ namespace WINPAC_270_Utility
             MessageBox.Show(Text, "About");
         }
 
-        private void menuItem1_Click(object sender, System.EventArgs e)
+        private void menuItemImReg_Click(object sender, System.EventArgs e)
         {
             openFileDialog1.Filter = "reg files (*.reg)|*.reg";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)

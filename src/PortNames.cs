@@ -5,11 +5,11 @@ namespace WINPAC_270_Utility
     /// <summary>
     /// The serial port name prefixes: "MSA", "MSB", ... from index 0, and "COM" at index 6.
     /// </summary>
-    public class Key
+    public class PortNames
     {
         public string[] Port_Prefix;
 
-        public Key(int count)
+        public PortNames(int count)
         {
             Port_Prefix = new string[count];
             for (int i = 0; i < count; i++)
