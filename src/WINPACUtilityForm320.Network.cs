@@ -376,7 +376,7 @@ namespace WINPAC_270_Utility
 			// A slot counts as empty when its first 10 username bytes are all zero. The scan stops
 			// at the first empty slot, so accounts must stay packed from slot 0. FTPAccountIdx
 			// ends as the last filled slot: -1 for none, 4 when all five are used.
-			for (start = 0; start < 5; start++)
+			for (start = 0; start < FTPAccountLimit_no; start++)
 			{
 				cnt = 0;
 				for (int j = 0; j < 10; j++)
@@ -486,7 +486,7 @@ namespace WINPAC_270_Utility
 			// The index is advanced first and rolled back when it would pass the fifth slot, so it
 			// always stays within 0..4.
 			FTPAccountIdx = FTPAccountIdx + 1;			
-			if ((FTPAccountIdx+1) > 5)
+			if ((FTPAccountIdx+1) > FTPAccountLimit_no)
 			{
 				MessageBox.Show("The maximum number of FTP accounts you can create is 5.\nThe account over than 5th one will be unavailable.");
 				FTPAccountIdx = FTPAccountIdx - 1;

@@ -152,11 +152,7 @@ namespace WINPAC_270_Utility
         public bool[] PMismatch_Flash = new bool[8];
         private System.ComponentModel.IContainer components;
         private string Reg8135_subPath = ("Comm\\8135");
-        /// <summary>
-        /// These literals repeat FTPAccountLimit_no and User_PWD_len. Changing either constant does
-        /// not change this configuration.
-        /// </summary>
-        private WINPACUtilityForm320.FTPConfig ftpconfig = new WINPACUtilityForm320.FTPConfig(5u, 20u);
+        private WINPACUtilityForm320.FTPConfig ftpconfig = new WINPACUtilityForm320.FTPConfig(FTPAccountLimit_no, User_PWD_len);
         /// <summary>
         /// -1 is not a valid list index and stays until an account index is assigned.
         /// </summary>
@@ -820,8 +816,8 @@ namespace WINPAC_270_Utility
 
         private void menuItemExReg_Click(object sender, System.EventArgs e)
         {
-            // 0x80000002 is HKEY_LOCAL_MACHINE; the empty subkey exports all of it.
-            if (_export_reg(unchecked((int)0x80000002), ""))
+            // The empty subkey exports all of HKEY_LOCAL_MACHINE.
+            if (_export_reg((int)RegistryHive.LocalMachine, ""))
             {
                 MessageBox.Show("Export registry key succeeded.", "Export Registry Key");
             }
