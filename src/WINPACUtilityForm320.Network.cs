@@ -330,13 +330,12 @@ namespace WINPAC_270_Utility
 			// Check CRC valid 
 			uint datalen = ((ftpconfig.User_PWD_Len*2)*ftpconfig.Account_No);
 			byte[] data = new byte[datalen];
-			byte[] crc = new byte[2];
 
 			Memory.ReadMemory(FTP_START_ADDR,ftpconfig.crc16,2,1);						// Read CRC from EPROM
 			Memory.ReadMemory(FTP_START_ADDR+2,data,datalen,1);			// Read User name/password data from EPROM
 
 			Crc16 obj = new Crc16();
-			crc = obj.ComputeChecksumBytes(data);
+			byte[] crc = obj.ComputeChecksumBytes(data);
 
 			// On a CRC mismatch the in-memory accounts are left as they were, but ftpconfig.crc16
 			// now holds the stored CRC. The caller then skips both the list and the USRMGR update.
@@ -480,8 +479,8 @@ namespace WINPAC_270_Utility
 			}
 
 			byte[] FTP_Username, FTP_Password;
-			FTP_Username = Encoding.ASCII.GetBytes(txtFTPUsername.Text.ToString());
-			FTP_Password = Encoding.ASCII.GetBytes(txtFTPPassword.Text.ToString());
+			FTP_Username = Encoding.ASCII.GetBytes(txtFTPUsername.Text);
+			FTP_Password = Encoding.ASCII.GetBytes(txtFTPPassword.Text);
 
 			// The index is advanced first and rolled back when it would pass the fifth slot, so it
 			// always stays within 0..4.
@@ -526,7 +525,6 @@ namespace WINPAC_270_Utility
 		    bRemoveItem = true;
 			ListViewItem listitem =  this.listViewFTP.FocusedItem;
 			int idx = 0;
-			listitem =  this.listViewFTP.FocusedItem;
 			ListView.SelectedIndexCollection sic = this.listViewFTP.SelectedIndices;
 
 			if (listitem != null)
@@ -543,8 +541,8 @@ namespace WINPAC_270_Utility
 				{
 					for (int i = 0; i < User_PWD_len; i++)
 					{	
-						ftpconfig.username[idx, i] = (byte)0;
-						ftpconfig.password[idx, i] = (byte)0;
+						ftpconfig.username[idx, i] = 0;
+						ftpconfig.password[idx, i] = 0;
 					}
 
 				}
@@ -558,8 +556,8 @@ namespace WINPAC_270_Utility
 
 					for (int i = 0; i < User_PWD_len; i++)
 					{	
-						ftpconfig.username[FTPAccountIdx, i] = (byte)0;
-						ftpconfig.password[FTPAccountIdx, i] = (byte)0;
+						ftpconfig.username[FTPAccountIdx, i] = 0;
+						ftpconfig.password[FTPAccountIdx, i] = 0;
 					}
 
 					ListViewItem lastitem = listViewFTP.Items[FTPAccountIdx];
@@ -594,9 +592,6 @@ namespace WINPAC_270_Utility
 		{
 			if (bRemoveItem == false)
 			{
-				ListViewItem item = new ListViewItem();
-
-				System.Windows.Forms.ListViewItem lvi = this.listViewFTP.FocusedItem;
 				System.Windows.Forms.ListView.SelectedIndexCollection sic = this.listViewFTP.SelectedIndices;
 				foreach (int idx in sic)
 				{
@@ -614,16 +609,11 @@ namespace WINPAC_270_Utility
 		{
 			try
 			{
-				int idx = 0;
-				string version_utilitydll;
-
-				idx = tabControl_subFTP.SelectedIndex;
-
-				if (idx == 1)		// FTP Login tag
+				if (tabControl_subFTP.SelectedIndex == 1)		// FTP Login tag
 				{
 					// This call is made first so that an older WINPAC_Utility.dll throws
 					// MissingMethodException before the EEPROM is read.
-					version_utilitydll = pac_GetUtilitySDKVersion(	);			//Must ≥ 0x,10,00,00,04
+					pac_GetUtilitySDKVersion();			//Must ≥ 0x,10,00,00,04
 
 					// Accounts are reloaded from the EEPROM each time the FTP Login tab is shown,
 					// and pushed to USRMGR only when the CRC matches.

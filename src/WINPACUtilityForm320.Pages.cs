@@ -17,8 +17,7 @@ namespace WINPAC_270_Utility
         /// </summary>
         private void HideUnusedSlotTextbox()
         {
-            int SlotCount;
-            SlotCount = PACNET.Sys.GetSlotCount();
+            int SlotCount = PACNET.Sys.GetSlotCount();
             if (SlotCount < 8)
             {
                 labelS7.ForeColor = System.Drawing.SystemColors.InactiveBorder;
@@ -98,9 +97,7 @@ namespace WINPAC_270_Utility
         /// </summary>
         private bool GetDataFlashPaired()
         {
-            UInt32 IsPairedFlash = 0;
-            IsPairedFlash = GetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\FlashDisk\\IsPairedFlash");
-            switch (IsPairedFlash)
+            switch (GetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\FlashDisk\\IsPairedFlash"))
             {
                 case 1: return true;
                 case 0: return false;
@@ -115,13 +112,11 @@ namespace WINPAC_270_Utility
         /// </summary>
         private int GetVGAResolution()
         {
-            UInt32 width = 0;
             string strMID = HardwareID();
 
             if (strMID == "MQ200")
             {
-                width = GetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\MQ200\\CxScreen");
-                switch (width)
+                switch (GetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\MQ200\\CxScreen"))
                 {
                     case 320:
                         return 0;
@@ -135,8 +130,7 @@ namespace WINPAC_270_Utility
             }
             else if (strMID == "C270W")
             {
-                width = GetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\Intel\\CxScreen");
-                switch (width)
+                switch (GetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\Intel\\CxScreen"))
                 {
                     case 640:
                         return 0;
@@ -153,9 +147,7 @@ namespace WINPAC_270_Utility
         /// </summary>
         private int GetVGABpp()
         {
-            UInt32 bpp = 0;
-            bpp = GetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\MQ200\\Bpp");
-            switch (bpp)
+            switch (GetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\MQ200\\Bpp"))
             {
                 case 2:
                     return 0;
@@ -174,10 +166,7 @@ namespace WINPAC_270_Utility
         /// </summary>
         private int GetVGAFreq()
         {
-            UInt32 Freq = 0;
-
-            Freq = GetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\MQ200\\Freq");
-            switch (Freq)
+            switch (GetReg("HKEY_LOCAL_MACHINE\\Drivers\\Display\\MQ200\\Freq"))
             {
                 case 50:
                     return 0;
@@ -194,15 +183,11 @@ namespace WINPAC_270_Utility
         //Get Battery State
         private void BatteryState(int BatteryNo)
         {
-            int
-                intBattery;
-
             // BatteryNo indexes strBatteryState as BatteryNo - 1, so it must be at least 1, and
             // only 1 and 2 reach a text box. A level of -1 returns without touching anything. A
             // level of 0 turns the box red but keeps its text and stored state, and any other
             // level is ignored.
-            intBattery = PACNET.Sys.GetBatteryLevel(BatteryNo);
-            switch (intBattery)
+            switch (PACNET.Sys.GetBatteryLevel(BatteryNo))
             {
                 case -1: return;
                 case 1:
@@ -251,16 +236,14 @@ namespace WINPAC_270_Utility
 
         private void GetDotNetCFVersion()
         {
-            UInt32 Count;
             // These strings are handed to RegGetValueByIndex and then displayed, so the call fills
             // them. Sixteen characters is all it is given.
             string strNetCfValue_0 = new string(' ', 16);
             string strNetCfValue_1 = new string(' ', 16);
 
-            Count = PAC_Reg.RegCountValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\.NETCompactFramework");
             // Only a count of exactly one shows a single value. Any other count, including 0,
             // reads indexes 0 and 1.
-            if (Count == 1)
+            if (PAC_Reg.RegCountValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\.NETCompactFramework") == 1)
             {
                 PAC_Reg.RegGetValueByIndex("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\.NETCompactFramework", 0, strNetCfValue_0);
                 this.textBoxDotNet.Text = strNetCfValue_0;
@@ -435,12 +418,11 @@ namespace WINPAC_270_Utility
 
         /// <summary>
         /// Returns the chosen path on OK and "" on cancel. When the dialog throws ArgumentException
-        /// it shows a message and returns null. The initial 128-space buffer is replaced on every
-        /// path that returns.
+        /// it shows a message and returns null.
         /// </summary>
         public string OpenDlgEXE()
         {
-            string fileBuf = new string(' ', 128);
+            string fileBuf;
             OpenFileDialog dlgOpen = new OpenFileDialog();
             dlgOpen.Filter = "exe files (*.exe)|*.exe| bat files (*.bat)|*.bat";
 
@@ -449,7 +431,6 @@ namespace WINPAC_270_Utility
             {
                 if (dlgOpen.ShowDialog() == DialogResult.OK)
                 {
-                    fileBuf = "";
                     fileBuf = dlgOpen.FileName;
                 }
                 else
@@ -766,9 +747,7 @@ namespace WINPAC_270_Utility
 
         private uint GetReg(string KeyName)
         {
-            uint value = 0;
-            value = PAC_Reg.RegGetDWORD(KeyName);
-            return value;
+            return PAC_Reg.RegGetDWORD(KeyName);
         }
 
         /// <summary>
@@ -786,9 +765,7 @@ namespace WINPAC_270_Utility
 
         private bool FindReg(string KeyName)
         {
-            bool keyExist;
-            keyExist = PAC_Reg.RegKeyExist(KeyName);
-            return keyExist;
+            return PAC_Reg.RegKeyExist(KeyName);
         }
 
         /// <summary>

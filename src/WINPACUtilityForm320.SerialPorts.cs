@@ -33,8 +33,7 @@ namespace WINPAC_270_Utility
             if (HardwareName == "MQ200")
             {
 
-                int x = cmb_Resolution.SelectedIndex;
-                switch (x)
+                switch (cmb_Resolution.SelectedIndex)
                 {//改解析度  
                     case 0:
                         CxScreen = 320;
@@ -55,8 +54,7 @@ namespace WINPAC_270_Utility
                     default:
                         break;
                 }
-                int bpp = cmb_Bpp.SelectedIndex;
-                switch (bpp)
+                switch (cmb_Bpp.SelectedIndex)
                 {//改解析度  
                     case 0:
                         Bpp = 2;
@@ -71,8 +69,7 @@ namespace WINPAC_270_Utility
                         Bpp = 16;
                         break;
                 }
-                int freq = cmb_Fre.SelectedIndex;
-                switch (freq)
+                switch (cmb_Fre.SelectedIndex)
                 {//改解析度  
                     case 0:
                         Freq = 50;
@@ -96,8 +93,7 @@ namespace WINPAC_270_Utility
 
             else if (HardwareName == "C270W")
             {
-                int x = cmb_Resolution.SelectedIndex;
-                switch (x)
+                switch (cmb_Resolution.SelectedIndex)
                 {//改解析度  
                     case 0:
                         CxScreen = 640;

@@ -113,8 +113,7 @@ namespace WINPAC_270_Utility
             byte[] sdk_version = new byte[32];
             _pac_GetUtilitySDKVersion(sdk_version);
 
-            String version = MISC.WideString(sdk_version);
-            return version;
+            return MISC.WideString(sdk_version);
         }
 
         public void ReBoot()
@@ -590,11 +589,9 @@ namespace WINPAC_270_Utility
             }
 
 
-            // new string(p) is 64 NUL characters, and the same string object is handed to both
-            // native build-date calls. The eboot line at 554 is built before the OS call at 555
-            // reuses it.
-            char[] p = new char[64];
-            String OSV_DATE_TIME_string = new string(p);
+            // The string is 64 NUL characters, and the same string object is handed to both
+            // native build-date calls. The eboot line is built before the OS call reuses it.
+            String OSV_DATE_TIME_string = new string('\0', 64);
             _GetEbootBuild_DATE_TIME(null, OSV_DATE_TIME_string);
             textBoxEbootVersion.Text = Sys.GetEbootVersion() + " , " + OSV_DATE_TIME_string;
             _GetOSBuild_DATE_TIME(null, OSV_DATE_TIME_string);
